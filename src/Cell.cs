@@ -1,0 +1,6 @@
+namespace Renraro.Model.ImporterCommon
+{
+  public class Cell
+  {
+  }
+}

@@ -1,0 +1,17 @@
+using System;
+using Renraro.Model.ImporterCommon;
+
+namespace Renraro.ImporterCommon
+{
+  public class PCommonCellFeatureNameException : Exception
+  {
+    public Cell Cell { get; }
+    public string FeatureName { get; }
+
+    public PCommonCellFeatureNameException(string message, Cell cell, string featureName, Exception innerException) : base(message, innerException)
+    {
+      Cell = cell;
+      FeatureName = featureName;
+    }
+  }
+}
