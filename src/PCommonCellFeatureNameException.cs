@@ -1,14 +1,13 @@
-using System;
 using Renraro.Model.ImporterCommon;
 
 namespace Renraro.ImporterCommon
 {
-  public class PCommonCellFeatureNameException : Exception
+  public class PCommonCellFeatureNameException : System.Exception
   {
     public Cell Cell { get; }
     public string FeatureName { get; }
 
-    public PCommonCellFeatureNameException(string message, Cell cell, string featureName, Exception innerException) : base(message, innerException)
+    public PCommonCellFeatureNameException(string message, Cell cell, string featureName, System.Exception innerException) : base(message, innerException)
     {
       Cell = cell;
       FeatureName = featureName;
